@@ -9,6 +9,7 @@ namespace TestingPublicIP.Controllers
         public ActionResult Index()
         {
             string publicIpAddress = GetIP();
+            ViewBag.ip = publicIpAddress;
             string yourIp = Request.UserHostAddress;
             ViewBag.ip2 = yourIp;
 
