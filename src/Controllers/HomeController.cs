@@ -15,8 +15,8 @@ namespace TestingPublicIP.Controllers
 
             // The Host header carries the requested host name and optional port, not a client
             // address, despite the ViewBag key it lands in.
-            string Host = Request.Headers["Host"];
-            ViewBag.userIP = Host;
+            string host = Request.Headers["Host"];
+            ViewBag.userIP = host;
             // This is null when the request carries no Client_IP header.
             string clientIPAddress = Request.Headers["Client_IP"];
             ViewBag.usrIp = clientIPAddress;
